@@ -1,0 +1,101 @@
+namespace ClaimDetails
+{
+    partial class BuildFieldListForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BuildFieldListForm));
+            this.grpConfirmCredentials = new System.Windows.Forms.GroupBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txtAccountId = new System.Windows.Forms.TextBox();
+            this.btnConfirm = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.grpConfirmCredentials.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // grpConfirmCredentials
+            // 
+            resources.ApplyResources(this.grpConfirmCredentials, "grpConfirmCredentials");
+            this.grpConfirmCredentials.Controls.Add(this.label1);
+            this.grpConfirmCredentials.Controls.Add(this.txtAccountId);
+            this.grpConfirmCredentials.Controls.Add(this.btnConfirm);
+            this.grpConfirmCredentials.Name = "grpConfirmCredentials";
+            this.grpConfirmCredentials.TabStop = false;
+            // 
+            // label1
+            // 
+            resources.ApplyResources(this.label1, "label1");
+            this.label1.Name = "label1";
+            // 
+            // txtAccountId
+            // 
+            resources.ApplyResources(this.txtAccountId, "txtAccountId");
+            this.txtAccountId.Name = "txtAccountId";
+            this.txtAccountId.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAccountId_KeyDown);
+            // 
+            // btnConfirm
+            // 
+            resources.ApplyResources(this.btnConfirm, "btnConfirm");
+            this.btnConfirm.Name = "btnConfirm";
+            this.btnConfirm.UseVisualStyleBackColor = true;
+            this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
+            // 
+            // btnCancel
+            // 
+            resources.ApplyResources(this.btnCancel, "btnCancel");
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            // 
+            // BuildFieldListForm
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ControlBox = false;
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.grpConfirmCredentials);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "BuildFieldListForm";
+            this.Activated += new System.EventHandler(this.buildfieldlist_Activated);
+            this.grpConfirmCredentials.ResumeLayout(false);
+            this.grpConfirmCredentials.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox grpConfirmCredentials;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtAccountId;
+        private System.Windows.Forms.Button btnConfirm;
+        private System.Windows.Forms.Button btnCancel;
+    }
+}

@@ -1,0 +1,21 @@
+namespace Microsoft.Office.Interop.Word
+{
+    using System;
+    using System.Collections;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [DefaultMember("Item"), Guid("00020984-0000-0000-C000-000000000046"), TypeIdentifier, CompilerGenerated, ComImport]
+    public interface HeadersFooters : IEnumerable
+    {
+        /// <summary>
+        /// DispId -4 is the standard enumerator id. The marshaler wraps the COM enumerator as an
+        /// IEnumerator so foreach can walk the collection.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+    }
+}
