@@ -136,7 +136,7 @@ namespace ClaimDetails
         {
             var environment = EnvironmentService.UserEnvironment;
 
-            return environment == EnvironmentService.Environment.Production
+            return environment == EnvironmentService.Environment.Live
                 ? "Merge Tools"
                 : string.Format("Merge Tools [{0}]", environment);
         }

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Core
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("000C03A7-0000-0000-C000-000000000046"), CompilerGenerated, TypeIdentifier, ComImport]
+    [Guid("000C03A7-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
     public interface IRibbonUI
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("0002095D-0000-0000-C000-000000000046"), TypeIdentifier, DefaultMember("Item"), CompilerGenerated, ComImport]
+    [Guid("0002095D-0000-0000-C000-000000000046"), DefaultMember("Item"), CompilerGenerated, ComImport]
     public interface Characters : IEnumerable
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("000209B0-0000-0000-C000-000000000046"), TypeIdentifier, CompilerGenerated, ComImport]
+    [Guid("000209B0-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
     public interface Find
     {
         [DispId(0x19)]

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Range"), Guid("00020985-0000-0000-C000-000000000046"), TypeIdentifier, CompilerGenerated, ComImport]
+    [DefaultMember("Range"), Guid("00020985-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
     public interface HeaderFooter
     {
         /// <summary>

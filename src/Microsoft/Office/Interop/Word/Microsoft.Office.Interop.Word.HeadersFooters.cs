@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Item"), Guid("00020984-0000-0000-C000-000000000046"), TypeIdentifier, CompilerGenerated, ComImport]
+    [DefaultMember("Item"), Guid("00020984-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
     public interface HeadersFooters : IEnumerable
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [DefaultMember("Text"), Guid("0002095E-0000-0000-C000-000000000046"), TypeIdentifier, CompilerGenerated, ComImport]
+    [DefaultMember("Text"), Guid("0002095E-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
     public interface Range
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace Microsoft.Office.Interop.Word
     /// A section carries its own header and footer collections. Its Range covers only the body
     /// text.
     /// </summary>
-    [Guid("00020959-0000-0000-C000-000000000046"), DefaultMember("Range"), TypeIdentifier, CompilerGenerated, ComImport]
+    [Guid("00020959-0000-0000-C000-000000000046"), DefaultMember("Range"), CompilerGenerated, ComImport]
     public interface Section
     {
         [DispId(0)]

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeIdentifier, DefaultMember("Item"), Guid("0002095A-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
+    [DefaultMember("Item"), Guid("0002095A-0000-0000-C000-000000000046"), CompilerGenerated, ComImport]
     public interface Sections : IEnumerable
     {
         /// <summary>

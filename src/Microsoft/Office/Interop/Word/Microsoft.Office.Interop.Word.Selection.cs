@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Word
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("00020975-0000-0000-C000-000000000046"), TypeIdentifier, DefaultMember("Text"), CompilerGenerated, ComImport]
+    [Guid("00020975-0000-0000-C000-000000000046"), DefaultMember("Text"), CompilerGenerated, ComImport]
     public interface Selection
     {
         [DispId(0)]

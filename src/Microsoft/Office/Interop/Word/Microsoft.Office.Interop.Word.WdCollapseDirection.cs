@@ -8,7 +8,7 @@ namespace Microsoft.Office.Interop.Word
     /// Declaration order sets the values: wdCollapseEnd is 0 and wdCollapseStart is 1, matching
     /// Word.
     /// </summary>
-    [Guid("2DEF3465-D4C4-369B-B91E-68C9711F3A6C"), TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdCollapseDirection")]
+    [Guid("2DEF3465-D4C4-369B-B91E-68C9711F3A6C")]
     public enum WdCollapseDirection
     {
         wdCollapseEnd,

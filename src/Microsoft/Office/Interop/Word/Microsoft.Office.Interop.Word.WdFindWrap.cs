@@ -1,0 +1,8 @@
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdFindWrap
+    {
+        wdFindStop = 0,
+        wdFindContinue = 1
+    }
+}
