@@ -44,7 +44,8 @@ namespace WordStandIn
             }
             catch (TargetInvocationException exception)
             {
-                throw exception.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(exception.InnerException).Throw();
+                throw;
             }
         }
 
