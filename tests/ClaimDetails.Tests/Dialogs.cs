@@ -13,14 +13,17 @@ namespace ClaimDetails.Tests
     public sealed class Dialogs : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly Timer messageTimer = new Timer { Interval = 50 };
         private readonly Dictionary<Type, Action<Form>> drivers = new Dictionary<Type, Action<Form>>();
         private readonly HashSet<Form> seen = new HashSet<Form>();
 
         public Dialogs()
         {
             this.Messages = new List<string>();
-            this.timer.Tick += (sender, e) => this.Tick();
+            this.timer.Tick += (sender, e) => this.Tick(false);
+            this.messageTimer.Tick += (sender, e) => this.Tick(true);
             this.timer.Start();
+            this.messageTimer.Start();
         }
 
         public List<string> Messages { get; private set; }
@@ -47,14 +50,20 @@ namespace ClaimDetails.Tests
         public void Dispose()
         {
             this.timer.Dispose();
+            this.messageTimer.Dispose();
         }
 
-        private void Tick()
+        /// <summary>
+        /// Message boxes have a timer of their own: they open while a driver runs, and a timer's tick does not
+        /// come again until the tick before it returns.
+        /// </summary>
+        private void Tick(bool messages)
         {
-            foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && this.seen.Add(f)).ToList())
+            var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f.GetType().Name == "MessageBoxForm") == messages);
+            foreach (var form in forms.Where(f => this.seen.Add(f)).ToList())
             {
                 Action<Form> drive;
-                if (form.GetType().Name == "MessageBoxForm")
+                if (messages)
                 {
                     this.Messages.Add(Field<string>(form, "msgbox_text"));
                     form.Close();
