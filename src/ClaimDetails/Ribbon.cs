@@ -444,13 +444,11 @@ namespace ClaimDetails
             stringBuilder.Append(openingMenuTag);
             for (int i = 0; i < tags.Count; i++)
             {
-                // Tag values go into the label attribute without XML escaping, so a value holding
-                // a quote or angle bracket makes the menu XML unparsable.
                 var button = string.Format(
                     "<button id=\"{0}{1}\" label=\"{2}\" onAction=\"AssociatedPartySelected\" />",
                     this.associatedPartyIdPrefix,
                     i,
-                    tags[i].TagValue);
+                    System.Security.SecurityElement.Escape(tags[i].TagValue));
 
                 stringBuilder.Append(button);
             }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Security;
 using System.Text;
 using ClaimDetails.ElriNixService;
 
@@ -31,8 +32,7 @@ namespace ClaimDetails.Services
         {
             foreach (var partyType in partyTypes)
             {
-                // Labels are inserted into the XML as they are, with no escaping.
-                var partyTypeStartXml = string.Format("<menu id=\"partyType{0}\" label=\"{1}\">", partyType.PartyTypeId, partyType.Description);
+                var partyTypeStartXml = string.Format("<menu id=\"partyType{0}\" label=\"{1}\">", partyType.PartyTypeId, SecurityElement.Escape(partyType.Description));
                 const string partyTypeEndXml = "</menu>";
 
                 stringBuilder.Append(partyTypeStartXml);
@@ -49,14 +49,14 @@ namespace ClaimDetails.Services
                 // as an empty menu.
                 if (party.PartyId != 0)
                 {
-                    stringBuilder.Append(string.Format("<menu id=\"party{0}\" label=\"{1}\">", party.PartyId, party.FullName));
+                    stringBuilder.Append(string.Format("<menu id=\"party{0}\" label=\"{1}\">", party.PartyId, SecurityElement.Escape(party.FullName)));
 
                     foreach (var partyTag in partyResult.PartyTags)
                     {
                         // Ids are built from party and tag ids so every control in the ribbon XML
                         // is unique. Children use "party-{party}-{child}-{tag}" and childless tags
                         // use "party-{party}-{tag}", and both call PartyToolsSelected.
-                        var parentXml = string.Format("<menu id=\"party{0}Tag{1}\" label=\"{2}\">", party.PartyId, partyTag.Id, partyTag.Description);
+                        var parentXml = string.Format("<menu id=\"party{0}Tag{1}\" label=\"{2}\">", party.PartyId, partyTag.Id, SecurityElement.Escape(partyTag.Description));
 
                         if (partyTag.Children.Length > 0)
                         {
@@ -65,7 +65,7 @@ namespace ClaimDetails.Services
                             foreach (var child in partyTag.Children)
                             {
                                 var childXml = string.Format("<button id=\"party-{0}-{1}-{2}\" label=\"{3}\" onAction=\"PartyToolsSelected\" />", party.PartyId,
-                                                                    child.Id, partyTag.Id, child.Description);
+                                                                    child.Id, partyTag.Id, SecurityElement.Escape(child.Description));
                                 stringBuilder.Append(childXml);
                             }
 
@@ -74,7 +74,7 @@ namespace ClaimDetails.Services
                         else
                         {
                             var childXml = string.Format("<button id=\"party-{0}-{1}\" label=\"{2}\" onAction=\"PartyToolsSelected\" />", party.PartyId,
-                                partyTag.Id, partyTag.Description);
+                                partyTag.Id, SecurityElement.Escape(partyTag.Description));
                             stringBuilder.Append(childXml);
                         }
                     }
