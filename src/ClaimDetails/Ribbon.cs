@@ -83,6 +83,8 @@ namespace ClaimDetails
             using (var aboutForm = new AboutForm())
             {
                 aboutForm.ShowDialog();
+                // The environment chosen in the dialog is shown in the tab label.
+                this.ribbon.Invalidate();
             }
         }
 

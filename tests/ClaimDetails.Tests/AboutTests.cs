@@ -15,7 +15,7 @@ namespace ClaimDetails.Tests
         {
             EnvironmentService.UserEnvironment = EnvironmentService.Environment.Live;
             var attachedAfterClicks = new bool[4];
-            string versionText = null;
+            string versionText = null, tabLabel = null;
             var checkedItems = new string[0];
             using (new Dialogs().On<AboutForm>(about =>
             {
@@ -36,14 +36,17 @@ namespace ClaimDetails.Tests
                 checkedItems = menu.Items.Cast<ToolStripMenuItem>().Where(item => item.Checked).Select(item => item.Text).ToArray();
             }))
             {
+                System.Action showTabLabel = () => tabLabel = (string)Word.Host.Call("ShowEnvironment", new RibbonControl("claimDetailsTab"));
+                Word.Host.Invalidated += showTabLabel;
                 Word.Host.Call("HelpClick", new RibbonControl("aboutButton"));
+                Word.Host.Invalidated -= showTabLabel;
             }
 
             Assert.Equal(new[] { false, false, false, true }, attachedAfterClicks);
             Assert.Equal(new[] { "Local" }, checkedItems);
             Assert.Contains("Local", versionText);
             Assert.Equal("ElriNixService-local", EnvironmentService.EndpointName);
-            Assert.Equal("Merge Tools [Local]", Word.Host.Call("ShowEnvironment", new RibbonControl("claimDetailsTab")));
+            Assert.Equal("Merge Tools [Local]", tabLabel);
             EnvironmentService.UserEnvironment = EnvironmentService.Environment.Live;
             Assert.Equal("Merge Tools", Word.Host.Call("ShowEnvironment", new RibbonControl("claimDetailsTab")));
         }
