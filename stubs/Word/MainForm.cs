@@ -192,11 +192,11 @@ namespace WordStandIn
         }
 
         /// <summary>
-        /// Paragraph marks and line breaks show as new lines, a page break as a line of its own.
+        /// Paragraph marks, line breaks and page breaks show as new lines.
         /// </summary>
         private static string Display(string text)
         {
-            return text.Replace('\r', '\n').Replace('\v', '\n').Replace('\f', '\u21a1');
+            return text.Replace('\r', '\n').Replace('\v', '\n').Replace('\f', '\n');
         }
 
         private void Render()
@@ -216,6 +216,8 @@ namespace WordStandIn
                     area.Key.SelectionColor = ColorTranslator.FromWin32((int)format.Color);
                     start = end;
                 }
+
+                area.Key.Select(0, 0);
             }
 
             var selection = this.host.Application.Document.Selection;
