@@ -15,6 +15,9 @@ namespace WordStandIn
 
         public AddInHost(WordApplication application)
         {
+            // Under Mono the web client's continuations post to a captured synchronization context: on a UI thread
+            // that waits for the service's reply they would never run, so the host's thread installs none.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             this.Application = application;
             var addIn = AddInBase.Load(Type.GetType("ClaimDetails.ThisAddIn, ClaimDetails", true), this);
             this.Ribbon = ((IServiceProvider)addIn).GetService(typeof(IRibbonExtensibility));
