@@ -47,6 +47,13 @@ namespace ClaimDetails.Tests
             Assert.Contains("Local", versionText);
             Assert.Equal("ElriNixService-local", EnvironmentService.EndpointName);
             Assert.Equal("Merge Tools [Local]", tabLabel);
+            var attachedOutsideLive = false;
+            using (new Dialogs().On<AboutForm>(about => attachedOutsideLive = Dialogs.Field<Label>(about, "_versionLabel").ContextMenuStrip != null))
+            {
+                Word.Host.Call("HelpClick", new RibbonControl("aboutButton"));
+            }
+
+            Assert.True(attachedOutsideLive);
             EnvironmentService.UserEnvironment = EnvironmentService.Environment.Live;
             Assert.Equal("Merge Tools", Word.Host.Call("ShowEnvironment", new RibbonControl("claimDetailsTab")));
         }
