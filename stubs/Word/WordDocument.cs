@@ -95,7 +95,10 @@ namespace WordStandIn
             return new object[] { this }.GetEnumerator();
         }
 
-        private static int ValueOf(object value, int missing)
+        /// <summary>
+        /// The value of an optional argument, or the given default where the caller left it out.
+        /// </summary>
+        internal static int ValueOf(object value, int missing)
         {
             return value == null || value is Missing ? missing : Convert.ToInt32(value);
         }
@@ -215,7 +218,7 @@ namespace WordStandIn
 
         public void Collapse(ref object Direction)
         {
-            var toEnd = Direction != null && !(Direction is Missing) && Convert.ToInt32(Direction) == (int)WdCollapseDirection.wdCollapseEnd;
+            var toEnd = WordDocument.ValueOf(Direction, (int)WdCollapseDirection.wdCollapseStart) == (int)WdCollapseDirection.wdCollapseEnd;
             var format = this.typingFormat;
             if (toEnd) this.SetRange(this.End, this.End);
             else this.SetRange(this.Start, this.Start);

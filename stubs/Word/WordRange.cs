@@ -1,6 +1,5 @@
 // Stands in for Word: a range over a story, with Find and Replace as Word's Range.Find does them.
 using System;
-using System.Reflection;
 
 using Microsoft.Office.Interop.Word;
 
@@ -88,12 +87,12 @@ namespace WordStandIn
             var text = (string)FindText;
             var comparison = IsTrue(MatchCase) ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
             var wholeWord = IsTrue(MatchWholeWord);
-            var wrap = ValueOf(Wrap) == (int)WdFindWrap.wdFindContinue;
+            var wrap = WordDocument.ValueOf(Wrap, 0) == (int)WdFindWrap.wdFindContinue;
             var story = this.range.Story;
             var from = wrap ? 0 : this.range.Start;
             var to = wrap ? story.Length : this.range.End;
 
-            if (ValueOf(Replace) != (int)WdReplace.wdReplaceAll)
+            if (WordDocument.ValueOf(Replace, 0) != (int)WdReplace.wdReplaceAll)
             {
                 var match = IndexOf(story.Text, text, this.range.Start, this.range.End, comparison, wholeWord);
                 if (match < 0 && wrap) match = IndexOf(story.Text, text, 0, story.Length, comparison, wholeWord);
@@ -135,11 +134,6 @@ namespace WordStandIn
         private static bool IsTrue(object value)
         {
             return value is bool && (bool)value;
-        }
-
-        private static int ValueOf(object value)
-        {
-            return value == null || value is Missing ? 0 : Convert.ToInt32(value);
         }
     }
 
