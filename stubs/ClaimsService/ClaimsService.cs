@@ -34,8 +34,8 @@ namespace ClaimsService
         public SignInWordAddInResponse SignInWordAddIn(SignInWordAddInRequest request)
         {
             var body = request.Body;
-            var known = this.Account(body.accountId) != null && this.Account(body.accountId).Elements("user")
-                .Any(user => (string)user.Attribute("name") == body.username && (string)user.Attribute("password") == body.password);
+            var known = this.Account(body.accountId)?.Elements("user")
+                .Any(user => (string)user.Attribute("name") == body.username && (string)user.Attribute("password") == body.password) == true;
             var key = string.Empty;
             if (known)
             {
