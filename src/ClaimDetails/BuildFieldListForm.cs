@@ -48,7 +48,7 @@ namespace ClaimDetails
 
         /// <summary>
         /// The input group is disabled for the duration of the call. On any failure the user sees a
-        /// message, the group is re-enabled, and the exception is still rethrown to the caller.
+        /// message and the group is re-enabled for another try.
         /// </summary>
         private void BuildFieldList()
         {
@@ -71,7 +71,6 @@ namespace ClaimDetails
             catch (Exception)
             {
                     ShowCouldNotBuildFieldListError();
-                    throw;
             }
         }
         private void ShowCouldNotBuildFieldListError()

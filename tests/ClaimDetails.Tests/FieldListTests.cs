@@ -61,7 +61,7 @@ namespace ClaimDetails.Tests
         }
 
         [Fact]
-        public void FieldList_WithNonNumericAccount_ShowsErrorFillsNothingAndRethrows()
+        public void FieldList_WithNonNumericAccount_ShowsErrorAndFillsNothing()
         {
             Service.Use();
             Globals.ThisAddIn.ClaimDetailTags = new List<ClaimTag>();
@@ -69,7 +69,7 @@ namespace ClaimDetails.Tests
 
             var thrown = BuildFieldList("abc", messages);
 
-            Assert.IsType<FormatException>(thrown);
+            Assert.Null(thrown);
             Assert.Equal(new[] { "Unable to build Claim Field list" }, messages);
             Assert.Empty(Globals.ThisAddIn.ClaimDetailTags);
         }
