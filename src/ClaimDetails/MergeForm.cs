@@ -31,15 +31,14 @@ namespace ClaimDetails
         {
             grpClaimDetails.Enabled = false;
             grpFindClaim.Enabled = false;
-            // The Trim check passes through only text that is not blank. Non-numeric text still
-            // makes Convert.ToInt32 throw, and so do surrounding spaces, and that exception is not
-            // caught here.
-            if (txtClaimNumber.Text.Trim() == string.Empty || Convert.ToInt32(txtClaimNumber.Text) <= 0)
+            // Blank, non-numeric or out-of-range text, or a number that is not positive, in either
+            // box sends the user back to the find group.
+            if (txtClaimNumber.Text.Trim() == string.Empty || !int.TryParse(txtClaimNumber.Text, out var enteredClaimNumber) || enteredClaimNumber <= 0)
             {
                 grpFindClaim.Enabled = true;
                 return;
             }
-            if (txtAccountId.Text.Trim() == string.Empty || Convert.ToInt32(txtAccountId.Text) <= 0)
+            if (txtAccountId.Text.Trim() == string.Empty || !int.TryParse(txtAccountId.Text, out var enteredAccountId) || enteredAccountId <= 0)
             {
                 grpFindClaim.Enabled = true;
                 return;

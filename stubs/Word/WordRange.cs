@@ -1,11 +1,11 @@
-// Stands in for Word: a range over a story, with Find and Replace as Word's Range.Find does them.
+// Stands in for Word: a range over a story, with its font, and Find and Replace as Word's Range.Find does them.
 using System;
 
 using Microsoft.Office.Interop.Word;
 
 namespace WordStandIn
 {
-    public class WordRange : Range
+    public class WordRange : Range, Font
     {
         private readonly WordDocument document;
         private Find find;
@@ -39,6 +39,30 @@ namespace WordStandIn
             get { return this.find ?? (this.find = new WordFind(this)); }
         }
 
+        public Font Font
+        {
+            get { return this; }
+            set { }
+        }
+
+        string Font.Name
+        {
+            get { return this.Story.FormatOf(this.Start).Name; }
+            set { this.Story.SetFormat(this.Start, this.End, format => { format.Name = value; return format; }); }
+        }
+
+        int Font.Bold
+        {
+            get { return this.Story.FormatOf(this.Start).Bold ? 1 : 0; }
+            set { this.Story.SetFormat(this.Start, this.End, format => { format.Bold = value != 0; return format; }); }
+        }
+
+        WdColor Font.Color
+        {
+            get { return this.Story.FormatOf(this.Start).Color; }
+            set { this.Story.SetFormat(this.Start, this.End, format => { format.Color = value; return format; }); }
+        }
+
         public void SetRange(int start, int end)
         {
             this.Start = Math.Max(0, Math.Min(start, this.Story.Length));
@@ -61,7 +85,10 @@ namespace WordStandIn
     public class WordFind : Find
     {
         private readonly WordRange range;
-        private readonly WordReplacement replacement = new WordReplacement();
+        /// <summary>
+        /// As in Word, the replacement formatting stays from one search to the next, whichever range searches.
+        /// </summary>
+        private static readonly WordReplacement replacement = new WordReplacement();
 
         public WordFind(WordRange range)
         {
@@ -70,7 +97,7 @@ namespace WordStandIn
 
         public Replacement Replacement
         {
-            get { return this.replacement; }
+            get { return replacement; }
         }
 
         public void ClearFormatting()
@@ -107,7 +134,7 @@ namespace WordStandIn
             while ((at = IndexOf(story.Text, text, from, to, comparison, wholeWord)) >= 0)
             {
                 var format = story.FormatOf(at);
-                story.Replace(at, at + text.Length, with, IsTrue(Format) ? this.replacement.Apply(format) : format);
+                story.Replace(at, at + text.Length, with, IsTrue(Format) ? replacement.Apply(format) : format);
                 from = at + with.Length;
                 to += with.Length - text.Length;
                 found = true;

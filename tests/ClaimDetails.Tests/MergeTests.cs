@@ -1,6 +1,8 @@
 using System.Linq;
 using System.Windows.Forms;
 
+using ClaimDetails.Helpers;
+
 using Microsoft.Office.Interop.Word;
 
 using WordStandIn;
@@ -28,7 +30,7 @@ namespace ClaimDetails.Tests
         public void FindClaimAndMerge_FillsTheDocument(bool headersFootersAndTrailer)
         {
             Service.Use();
-            Word.NewBody("Dear [claimant name],\rInjuries: [Injuries]\rVehicle: [Vehicle Registration]\rNotes: [Further Notes]");
+            Word.NewBody("Dear [claimant name],\rInjuries: [Injuries]\rVehicle: [Vehicle Registration]\rPaid: [Paid]\rNotes: [Further Notes]");
             Word.Document.HeaderStories[0].Replace(0, Word.Document.HeaderStories[0].Length, "Policy [Policy Number]", CharFormat.Default);
             Word.Document.FooterStories[2].Replace(0, Word.Document.FooterStories[2].Length, "Claim [Claim Number]", CharFormat.Default);
             string summary = null;
@@ -50,11 +52,13 @@ namespace ClaimDetails.Tests
             var body = Word.Document.Body.Text;
             var noData = "[Vehicle Registration - ** NO DATA **]";
             var trailer = headersFootersAndTrailer ? "\fNorthern Fleet Ltd - claim 5001 - private and confidential" : string.Empty;
-            Assert.Equal("Dear Ann Lee,\rInjuries: Whiplash,\vBruised knee,\vCut hand\rVehicle: " + noData + "\rNotes: The claimant reported", body.Substring(0, body.IndexOf(" that")));
+            Assert.Equal("Dear Ann Lee,\rInjuries: Whiplash,\vBruised knee,\vCut hand\rVehicle: " + noData + "\rPaid: 1,250.00\rNotes: The claimant reported", body.Substring(0, body.IndexOf(" that")));
             Assert.EndsWith("discharged with advice." + trailer + "\r", body);
             var marker = Word.Document.Body.FormatOf(body.IndexOf(noData) + 1);
             Assert.True(marker.Bold && marker.Color == WdColor.wdColorRed);
             Assert.False(Word.Document.Body.FormatOf(0).Bold);
+            // A value merged after a field without data is not marked.
+            Assert.False(Word.Document.Body.FormatOf(body.IndexOf("1,250.00")).Bold);
             Assert.Equal(headersFootersAndTrailer ? "Policy POL-7781\r" : "Policy [Policy Number]\r", Word.Document.HeaderStories[0].Text);
             Assert.Equal(headersFootersAndTrailer ? "Claim 5001\r" : "Claim [Claim Number]\r", Word.Document.FooterStories[2].Text);
             if (headersFootersAndTrailer)
@@ -65,7 +69,7 @@ namespace ClaimDetails.Tests
         }
 
         [Fact]
-        public void FindClaim_UnknownClaimClearsIdsAndEmptyNumberAsksNothing()
+        public void FindClaim_UnknownClaimClearsIdsAndBlankOrNonNumericInputAsksNothing()
         {
             Service.Use();
             Globals.ThisAddIn.ClaimId = Service.Claim;
@@ -79,15 +83,33 @@ namespace ClaimDetails.Tests
             Assert.Null(Globals.ThisAddIn.ClaimId);
             Assert.Null(Globals.ThisAddIn.AccountId);
 
-            var findGroupEnabled = false;
+            // Blank or non-numeric text in either box asks the service nothing and leaves the find group usable.
             Service.Use(signedIn: false);
-            using (var dialogs = FindClaim(Service.Account.ToString(), " ", form => findGroupEnabled = Dialogs.Field<GroupBox>(form, "grpFindClaim").Enabled))
+            foreach (var input in new[] { new[] { Service.Account.ToString(), " " }, new[] { Service.Account.ToString(), "12a" }, new[] { "x1", Service.Claim.ToString() } })
             {
-                Word.Host.Call("GetClaimDetailsClick", new RibbonControl("claimDetailsButton"));
-                Assert.Empty(dialogs.Messages);
-            }
+                var findGroupEnabled = false;
+                using (var dialogs = FindClaim(input[0], input[1], form => findGroupEnabled = Dialogs.Field<GroupBox>(form, "grpFindClaim").Enabled))
+                {
+                    Word.Host.Call("GetClaimDetailsClick", new RibbonControl("claimDetailsButton"));
+                    Assert.Empty(dialogs.Messages);
+                }
 
-            Assert.True(findGroupEnabled);
+                Assert.True(findGroupEnabled, input[0] + "/" + input[1]);
+            }
+        }
+
+        [Fact]
+        public void LargeReplace_WithoutClaimData_MarksTheValueBoldRed()
+        {
+            Word.NewBody("Notes: [Further Notes] end");
+            var value = "[Further Notes - ** NO DATA **]";
+
+            MergeHelper.ReplaceLargeInstanceWithValue(value, "[Further Notes]", Word.Document.Content, false);
+
+            Assert.Equal("Notes: " + value + " end\r", Word.Document.Body.Text);
+            var marker = Word.Document.Body.FormatOf(8);
+            Assert.True(marker.Bold && marker.Color == WdColor.wdColorRed);
+            Assert.False(Word.Document.Body.FormatOf(0).Bold);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace ClaimDetails.Helpers
     /// <summary>
     /// Fills merge fields in Word ranges. When hasClaimData is false, the replacement text is made
     /// bold red before the search runs, because Execute reads the Replacement settings when it is
-    /// called.
+    /// called; otherwise those settings are cleared, as Word keeps them from one search to the next.
     /// </summary>
     public static class MergeHelper
     {
@@ -67,6 +67,11 @@ namespace ClaimDetails.Helpers
             {
                 rangeObject.Delete();
                 rangeObject.Text = value;
+                if (!hasClaimData)
+                {
+                    rangeObject.Font.Bold = 1;
+                    rangeObject.Font.Color = WdColor.wdColorRed;
+                }
             }
         }
 
@@ -79,6 +84,10 @@ namespace ClaimDetails.Helpers
             if (!hasClaimData)
             {
                 SetFormattingForNoClaimData(rangeObject);
+            }
+            else
+            {
+                rangeObject.Find.Replacement.ClearFormatting();
             }
             
             Find findObject = rangeObject.Find;
@@ -143,6 +152,10 @@ namespace ClaimDetails.Helpers
                 if (!hasClaimData)
                 {
                     SetFormattingForNoClaimData(headerFooterRangeObject);
+                }
+                else
+                {
+                    headerFooterRangeObject.Find.Replacement.ClearFormatting();
                 }
 
                 Find headerfooterFindObject = headerFooterRangeObject.Find;

@@ -24,6 +24,9 @@ namespace Microsoft.Office.Interop.Word
 
         [DispId(4)]
         int End { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(5)]
+        Microsoft.Office.Interop.Word.Font Font { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface), In] set; }
+
         [DispId(0x106)]
         Microsoft.Office.Interop.Word.Find Find { [DispId(0x106), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
