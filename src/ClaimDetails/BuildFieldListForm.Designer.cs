@@ -17,6 +17,10 @@ namespace ClaimDetails
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                ((System.IDisposable)soapClient).Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -9,13 +9,15 @@ namespace ClaimDetails
     {
         private const string CarriageReturnAndLineFeed = "\r\n";
         private const string ColonSeparator = ": ";
+        private readonly ElriNixServiceSoapClient _soapClient;
         private readonly FormService _formService;
         private ClaimDetailsForWordAddIn _claimDetails;
 
         public MergeForm()
         {
             InitializeComponent();
-            _formService = new FormService(new ElriNixServiceSoapClient(EnvironmentService.EndpointName), Globals.ThisAddIn.Application);
+            _soapClient = new ElriNixServiceSoapClient(EnvironmentService.EndpointName);
+            _formService = new FormService(_soapClient, Globals.ThisAddIn.Application);
         }
 
         private void btnFindClaim_Click(object sender, EventArgs e)
