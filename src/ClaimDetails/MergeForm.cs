@@ -35,19 +35,17 @@ namespace ClaimDetails
             grpFindClaim.Enabled = false;
             // Blank, non-numeric or out-of-range text, or a number that is not positive, in either
             // box sends the user back to the find group.
-            if (txtClaimNumber.Text.Trim() == string.Empty || !int.TryParse(txtClaimNumber.Text, out var enteredClaimNumber) || enteredClaimNumber <= 0)
+            if (txtClaimNumber.Text.Trim() == string.Empty || !int.TryParse(txtClaimNumber.Text, out var claimNumber) || claimNumber <= 0)
             {
                 grpFindClaim.Enabled = true;
                 return;
             }
-            if (txtAccountId.Text.Trim() == string.Empty || !int.TryParse(txtAccountId.Text, out var enteredAccountId) || enteredAccountId <= 0)
+            if (txtAccountId.Text.Trim() == string.Empty || !int.TryParse(txtAccountId.Text, out var accountId) || accountId <= 0)
             {
                 grpFindClaim.Enabled = true;
                 return;
             }
 
-            var claimNumber = Convert.ToInt32(txtClaimNumber.Text);
-            var accountId = Convert.ToInt32(txtAccountId.Text);
             var claimDetails = _formService.GetClaimDetails(claimNumber, accountId);
             // The service reports "not found" with a ClaimId of 0 rather than null. On a miss the
             // add-in's claim and account ids are cleared, so no stale pair survives.
