@@ -76,12 +76,12 @@ namespace ClaimDetails
                 using (var soapClient = new ElriNixServiceSoapClient(EnvironmentService.EndpointName))
                 {
                     Log.Debug("Connected to server OK.");
-                    int accoountIdValue;
+                    int accountIdValue;
                     // A non-numeric account id skips the service call entirely, leaving the key
                     // null, so it is reported as the same sign-in failure.
-                    if (int.TryParse(this._accountIdTextbox.Text, out accoountIdValue))
+                    if (int.TryParse(this._accountIdTextbox.Text, out accountIdValue))
                     {
-                        tempApiKey = soapClient.SignInWordAddIn(this._usernameTextbox.Text, this._passwordTextbox.Text, accoountIdValue);
+                        tempApiKey = soapClient.SignInWordAddIn(this._usernameTextbox.Text, this._passwordTextbox.Text, accountIdValue);
                         Log.Debug("Received API key from server.");
                     }
                 }
