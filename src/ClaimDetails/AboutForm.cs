@@ -12,7 +12,7 @@ namespace ClaimDetails
         /// from 3 to 4.
         /// </summary>
         private const int ClicksBeforeShowEnvironment = 3;
-        private int _accountClickCount;
+        private int _versionLabelClickCount;
 
         /// <summary>
         /// Each menu item carries its environment value in Tag, and the click handler and the
@@ -107,7 +107,7 @@ namespace ClaimDetails
         {
             if (e.Button != MouseButtons.Right || ((ModifierKeys & Keys.Control) != Keys.Control)) return;
 
-            if (_accountClickCount++ < ClicksBeforeShowEnvironment) return;
+            if (_versionLabelClickCount++ < ClicksBeforeShowEnvironment) return;
 
             _versionLabel.ContextMenuStrip = _environmentContextMenu;
         }
