@@ -87,7 +87,7 @@ namespace ClaimDetails
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "BuildFieldListForm";
-            this.Activated += new System.EventHandler(this.buildfieldlist_Activated);
+            this.Activated += new System.EventHandler(this.BuildFieldListForm_Activated);
             this.grpConfirmCredentials.ResumeLayout(false);
             this.grpConfirmCredentials.PerformLayout();
             this.ResumeLayout(false);

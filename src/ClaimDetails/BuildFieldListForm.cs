@@ -98,7 +98,7 @@ namespace ClaimDetails
             BuildFieldList();
         }
 
-        private void buildfieldlist_Activated(object sender, EventArgs e)
+        private void BuildFieldListForm_Activated(object sender, EventArgs e)
         {
             SetControlStatus();
         }
