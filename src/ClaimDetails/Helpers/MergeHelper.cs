@@ -43,7 +43,7 @@ namespace ClaimDetails.Helpers
             object matchAlefHamza = false;
             object matchControl = false;
 
-            bool res = findObject.Execute(
+            bool found = findObject.Execute(
                 ref findText,
                 ref matchCase,
                 ref matchWholeWord,
@@ -63,7 +63,7 @@ namespace ClaimDetails.Helpers
             // When a match is found, Execute narrows rangeObject to the matched text, so Delete
             // and Text act on the field alone. When nothing matches, the document is left
             // unchanged.
-            if (res)
+            if (found)
             {
                 rangeObject.Delete();
                 rangeObject.Text = value;
@@ -158,7 +158,7 @@ namespace ClaimDetails.Helpers
                     headerFooterRangeObject.Find.Replacement.ClearFormatting();
                 }
 
-                Find headerfooterFindObject = headerFooterRangeObject.Find;
+                Find headerFooterFindObject = headerFooterRangeObject.Find;
 
                 //perform find and replace
                 object findText = field;
@@ -177,7 +177,7 @@ namespace ClaimDetails.Helpers
                 object matchAlefHamza = false;
                 object matchControl = false;
 
-                headerfooterFindObject.Execute(
+                headerFooterFindObject.Execute(
                     ref findText,
                     ref matchCase,
                     ref matchWholeWord,
