@@ -27,8 +27,7 @@ namespace ClaimDetails
             get
             {
                 var environment = Properties.ElriNix.Default.Environment;
-                var value = (Environment)Enum.Parse(typeof(Environment), environment, true);
-                return value;
+                return (Environment)Enum.Parse(typeof(Environment), environment, true);
             }
             set
             {
