@@ -44,12 +44,12 @@ namespace ClaimDetails.Services
                 // "^13" in the service text marks a paragraph break; text with "A^13B" types A, a
                 // paragraph, B and another paragraph. The final paragraph is added even after the
                 // last segment.
-                var words = text.Split(new[] { "^13" }, StringSplitOptions.None);
-                if (words.Length > 1)
+                var paragraphs = text.Split(new[] { "^13" }, StringSplitOptions.None);
+                if (paragraphs.Length > 1)
                 {
-                    foreach (var word in words)
+                    foreach (var paragraph in paragraphs)
                     {
-                        selection.TypeText(word);
+                        selection.TypeText(paragraph);
                         selection.TypeParagraph();
                     }
                 }
