@@ -34,7 +34,7 @@ namespace ClaimDetails
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BuildFieldListForm));
             this.grpConfirmCredentials = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblAccountId = new System.Windows.Forms.Label();
             this.txtAccountId = new System.Windows.Forms.TextBox();
             this.btnConfirm = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
@@ -44,16 +44,16 @@ namespace ClaimDetails
             // grpConfirmCredentials
             // 
             resources.ApplyResources(this.grpConfirmCredentials, "grpConfirmCredentials");
-            this.grpConfirmCredentials.Controls.Add(this.label1);
+            this.grpConfirmCredentials.Controls.Add(this.lblAccountId);
             this.grpConfirmCredentials.Controls.Add(this.txtAccountId);
             this.grpConfirmCredentials.Controls.Add(this.btnConfirm);
             this.grpConfirmCredentials.Name = "grpConfirmCredentials";
             this.grpConfirmCredentials.TabStop = false;
             // 
-            // label1
+            // lblAccountId
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lblAccountId, "lblAccountId");
+            this.lblAccountId.Name = "lblAccountId";
             // 
             // txtAccountId
             // 
@@ -97,7 +97,7 @@ namespace ClaimDetails
         #endregion
 
         private System.Windows.Forms.GroupBox grpConfirmCredentials;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblAccountId;
         private System.Windows.Forms.TextBox txtAccountId;
         private System.Windows.Forms.Button btnConfirm;
         private System.Windows.Forms.Button btnCancel;

@@ -42,10 +42,10 @@ namespace ClaimDetails
             this.btnMergeFields = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.grpFindClaim = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblAccountId = new System.Windows.Forms.Label();
             this.txtAccountId = new System.Windows.Forms.TextBox();
             this.btnFindClaim = new System.Windows.Forms.Button();
-            this.lblConnectionStatus = new System.Windows.Forms.Label();
+            this.lblClaimNumber = new System.Windows.Forms.Label();
             this.grpClaimDetails.SuspendLayout();
             this.grpFindClaim.SuspendLayout();
             this.SuspendLayout();
@@ -109,19 +109,19 @@ namespace ClaimDetails
             // 
             // grpFindClaim
             // 
-            this.grpFindClaim.Controls.Add(this.label1);
+            this.grpFindClaim.Controls.Add(this.lblAccountId);
             this.grpFindClaim.Controls.Add(this.txtAccountId);
             this.grpFindClaim.Controls.Add(this.btnFindClaim);
-            this.grpFindClaim.Controls.Add(this.lblConnectionStatus);
+            this.grpFindClaim.Controls.Add(this.lblClaimNumber);
             this.grpFindClaim.Controls.Add(this.txtClaimNumber);
             resources.ApplyResources(this.grpFindClaim, "grpFindClaim");
             this.grpFindClaim.Name = "grpFindClaim";
             this.grpFindClaim.TabStop = false;
             // 
-            // label1
+            // lblAccountId
             // 
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            resources.ApplyResources(this.lblAccountId, "lblAccountId");
+            this.lblAccountId.Name = "lblAccountId";
             // 
             // txtAccountId
             // 
@@ -136,10 +136,10 @@ namespace ClaimDetails
             this.btnFindClaim.UseVisualStyleBackColor = true;
             this.btnFindClaim.Click += new System.EventHandler(this.btnFindClaim_Click);
             // 
-            // lblConnectionStatus
+            // lblClaimNumber
             // 
-            resources.ApplyResources(this.lblConnectionStatus, "lblConnectionStatus");
-            this.lblConnectionStatus.Name = "lblConnectionStatus";
+            resources.ApplyResources(this.lblClaimNumber, "lblClaimNumber");
+            this.lblClaimNumber.Name = "lblClaimNumber";
             // 
             // MergeForm
             // 
@@ -171,8 +171,8 @@ namespace ClaimDetails
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.GroupBox grpFindClaim;
         private System.Windows.Forms.Button btnFindClaim;
-        private System.Windows.Forms.Label lblConnectionStatus;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblClaimNumber;
+        private System.Windows.Forms.Label lblAccountId;
         private System.Windows.Forms.TextBox txtAccountId;
         private System.Windows.Forms.CheckBox chkHeadersAndFooters;
         private System.Windows.Forms.CheckBox chkIncludeDocumentTrailer;
