@@ -33,22 +33,22 @@ namespace ClaimDetails
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BuildFieldListForm));
-            this.grpConfirmCredentials = new System.Windows.Forms.GroupBox();
+            this.grpConfirmAccount = new System.Windows.Forms.GroupBox();
             this.lblAccountId = new System.Windows.Forms.Label();
             this.txtAccountId = new System.Windows.Forms.TextBox();
             this.btnConfirm = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-            this.grpConfirmCredentials.SuspendLayout();
+            this.grpConfirmAccount.SuspendLayout();
             this.SuspendLayout();
             // 
-            // grpConfirmCredentials
+            // grpConfirmAccount
             // 
-            resources.ApplyResources(this.grpConfirmCredentials, "grpConfirmCredentials");
-            this.grpConfirmCredentials.Controls.Add(this.lblAccountId);
-            this.grpConfirmCredentials.Controls.Add(this.txtAccountId);
-            this.grpConfirmCredentials.Controls.Add(this.btnConfirm);
-            this.grpConfirmCredentials.Name = "grpConfirmCredentials";
-            this.grpConfirmCredentials.TabStop = false;
+            resources.ApplyResources(this.grpConfirmAccount, "grpConfirmAccount");
+            this.grpConfirmAccount.Controls.Add(this.lblAccountId);
+            this.grpConfirmAccount.Controls.Add(this.txtAccountId);
+            this.grpConfirmAccount.Controls.Add(this.btnConfirm);
+            this.grpConfirmAccount.Name = "grpConfirmAccount";
+            this.grpConfirmAccount.TabStop = false;
             // 
             // lblAccountId
             // 
@@ -82,21 +82,21 @@ namespace ClaimDetails
             this.CancelButton = this.btnCancel;
             this.ControlBox = false;
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.grpConfirmCredentials);
+            this.Controls.Add(this.grpConfirmAccount);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "BuildFieldListForm";
             this.Activated += new System.EventHandler(this.BuildFieldListForm_Activated);
-            this.grpConfirmCredentials.ResumeLayout(false);
-            this.grpConfirmCredentials.PerformLayout();
+            this.grpConfirmAccount.ResumeLayout(false);
+            this.grpConfirmAccount.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.GroupBox grpConfirmCredentials;
+        private System.Windows.Forms.GroupBox grpConfirmAccount;
         private System.Windows.Forms.Label lblAccountId;
         private System.Windows.Forms.TextBox txtAccountId;
         private System.Windows.Forms.Button btnConfirm;

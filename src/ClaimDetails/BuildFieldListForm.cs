@@ -52,7 +52,7 @@ namespace ClaimDetails
         /// </summary>
         private void BuildFieldList()
         {
-            grpConfirmCredentials.Enabled = false;
+            grpConfirmAccount.Enabled = false;
             try
             {
                 // Convert.ToInt32 throws on empty or non-numeric account text, and that error goes
@@ -76,7 +76,7 @@ namespace ClaimDetails
         private void ShowCouldNotBuildFieldListError()
         {
             MessageBox.Show(Resources.FormMessages.BuildFieldListForm_CouldNotBuildFieldList);
-            grpConfirmCredentials.Enabled = true;
+            grpConfirmAccount.Enabled = true;
             txtAccountId.Focus();
             txtAccountId.SelectAll();
         }
