@@ -73,9 +73,9 @@ namespace ClaimDetails.Services
                         }
                         else
                         {
-                            var childXml = string.Format("<button id=\"party-{0}-{1}\" label=\"{2}\" onAction=\"PartyToolsSelected\" />", party.PartyId,
+                            var buttonXml = string.Format("<button id=\"party-{0}-{1}\" label=\"{2}\" onAction=\"PartyToolsSelected\" />", party.PartyId,
                                 partyTag.Id, SecurityElement.Escape(partyTag.Description));
-                            stringBuilder.Append(childXml);
+                            stringBuilder.Append(buttonXml);
                         }
                     }
 
